@@ -1,0 +1,11 @@
+using System.ComponentModel.Composition;
+
+namespace Module_Content
+{
+    public class ContentModule
+    {
+        public ContentModule()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel.Composition;
+using System.Windows.Controls;
+
+namespace Module_Content.Views
+{
+    public partial class ContentView : UserControl
+    {
+        public ContentView()
+        {
+            InitializeComponent();
+        }
+    }
+}
