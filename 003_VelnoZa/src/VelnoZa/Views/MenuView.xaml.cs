@@ -1,5 +1,5 @@
 using System.Windows.Controls;
-using TelsaLin.Infrastructure;
+using MarkOn.Infrastructure;
 using VelnoZa.Interfaces;
 
 using System.ComponentModel.Composition;

@@ -1,6 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Windows.Controls;
-using TelsaLin.Infrastructure;
+using MarkOn.Infrastructure;
 using MelvoBex.Interfaces;
 
 namespace MelvoBex.Views

@@ -1,0 +1,6 @@
+namespace MarkOn_Favorite.Interfaces
+{
+    public interface IFavoriteViewModel
+    {
+    }
+}

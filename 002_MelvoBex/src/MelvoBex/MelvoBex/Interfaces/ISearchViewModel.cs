@@ -1,0 +1,6 @@
+namespace MelvoBex.Interfaces
+{
+    public interface ISearchViewModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelnoZa.Interfaces
+{
+	public interface IMenuViewModel
+	{
+	}
+}

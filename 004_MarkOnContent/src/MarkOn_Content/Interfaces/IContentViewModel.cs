@@ -1,0 +1,6 @@
+namespace MarkOn_Content.Interfaces
+{
+    public interface IContentViewModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Module_Content.Interface
+{
+    public interface IContentViewModel
+    {
+    }
+}
