@@ -19,12 +19,12 @@ namespace MarkOn
                 new RegionManager(viewType => container.GetExports(viewType, null, null).Single().Value));
 
             this.MainWindow = container.GetExportedValue<Shell>();
-            this.MainWindow.Show();
 
             foreach (IModule module in container.GetExportedValues<IModule>())
             {
                 module.Initialize();
             }
+            this.MainWindow.Show();
         }
     }
 }
