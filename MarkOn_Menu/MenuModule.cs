@@ -2,9 +2,9 @@ using System.ComponentModel.Composition;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.MefExtensions.Modularity;
 using Microsoft.Practices.Prism.Regions;
-using VelnoZa.Views;
+using MarkOn_Menu.Views;
 
-namespace VelnoZa
+namespace MarkOn_Menu
 {
 	[ModuleExport(typeof(MenuModule), InitializationMode = InitializationMode.OnDemand)]
     public class MenuModule : IModule

@@ -2,9 +2,9 @@ using System.ComponentModel.Composition;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.MefExtensions.Modularity;
 using Microsoft.Practices.Prism.Regions;
-using MelvoBex.Views;
+using MarkOn_Search.Views;
 
-namespace MelvoBex
+namespace MarkOn_Search
 {
     [ModuleExport(typeof(SearchModule), InitializationMode = InitializationMode.OnDemand)]
     public class SearchModule : IModule

@@ -1,4 +1,4 @@
-namespace VelnoZa.Interfaces
+namespace MarkOn_Menu.Interfaces
 {
 	public interface IMenuViewModel
 	{

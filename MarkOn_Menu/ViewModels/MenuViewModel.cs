@@ -1,7 +1,7 @@
 using System.ComponentModel.Composition;
-using VelnoZa.Interfaces;
+using MarkOn_Menu.Interfaces;
 
-namespace VelnoZa.ViewModels
+namespace MarkOn_Menu.ViewModels
 {
 	[PartCreationPolicy(CreationPolicy.NonShared)]
 	[Export(typeof(IMenuViewModel))]

@@ -1,10 +1,10 @@
 using System.Windows.Controls;
 using MarkOn.Infrastructure;
-using VelnoZa.Interfaces;
+using MarkOn_Menu.Interfaces;
 
 using System.ComponentModel.Composition;
 
-namespace VelnoZa.Views
+namespace MarkOn_Menu.Views
 {	
 	[ViewExport(RegionName = "MenuRegion")]
 	[PartCreationPolicy(CreationPolicy.NonShared)]

@@ -1,4 +1,4 @@
-namespace MelvoBex.Interfaces
+namespace MarkOn_Search.Interfaces
 {
     public interface ISearchViewModel
     {

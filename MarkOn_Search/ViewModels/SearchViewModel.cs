@@ -1,7 +1,7 @@
 using System.ComponentModel.Composition;
-using MelvoBex.Interfaces;
+using MarkOn_Search.Interfaces;
 
-namespace MelvoBex.ViewModels
+namespace MarkOn_Search.ViewModels
 {
     [PartCreationPolicy(CreationPolicy.NonShared)]
     [Export(typeof(ISearchViewModel))]

@@ -1,9 +1,9 @@
 using System.ComponentModel.Composition;
 using System.Windows.Controls;
 using MarkOn.Infrastructure;
-using MelvoBex.Interfaces;
+using MarkOn_Search.Interfaces;
 
-namespace MelvoBex.Views
+namespace MarkOn_Search.Views
 {
     [PartCreationPolicy(CreationPolicy.NonShared)]
     [ViewExport(RegionName = "SearchRegion")]       
